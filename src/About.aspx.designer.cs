@@ -1,0 +1,6 @@
+namespace GarmeVio {
+    
+    
+    public partial class About {
+    }
+}

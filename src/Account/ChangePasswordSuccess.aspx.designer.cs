@@ -1,0 +1,6 @@
+namespace GarmeVio.Account {
+    
+    
+    public partial class ChangePasswordSuccess {
+    }
+}

@@ -1,0 +1,8 @@
+namespace GarmeVio {
+    
+    
+    public partial class WebForm1 {
+        
+        protected global::System.Web.UI.WebControls.GridView griddados;
+    }
+}

@@ -1,0 +1,12 @@
+namespace GarmeVio {
+    
+    
+    public partial class relcobind {
+        
+        protected global::System.Web.UI.WebControls.DropDownList ddltidpo;
+        
+        protected global::System.Web.UI.WebControls.Button btnbuscar;
+        
+        protected global::System.Web.UI.WebControls.GridView griddados;
+    }
+}
