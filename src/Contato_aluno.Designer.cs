@@ -11,8 +11,8 @@ namespace GarmeVio
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="fapModel", Name="Contato_aluno")]
-    public partial class Contato_aluno : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="fapModel", Name="Contato_aluno")]
+    public partial class Contato_aluno : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -33,7 +33,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property Id
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -47,7 +47,7 @@ namespace GarmeVio
                 {
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -60,7 +60,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property matricula
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String matricula
         {
@@ -72,7 +72,7 @@ namespace GarmeVio
             {
                 OnmatriculaChanging(value);
                 ReportPropertyChanging("matricula");
-                _matricula = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _matricula = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("matricula");
                 OnmatriculaChanged();
             }
@@ -84,7 +84,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property dt_contato
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> dt_contato
         {
@@ -96,7 +96,7 @@ namespace GarmeVio
             {
                 OnDt_ContatoChanging(value);
                 ReportPropertyChanging("dt_contato");
-                _dt_contato = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _dt_contato = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("dt_contato");
                 OnDt_ContatoChanged();
             }
@@ -108,7 +108,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property obs
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String obs
         {
@@ -120,7 +120,7 @@ namespace GarmeVio
             {
                 OnObsChanging(value);
                 ReportPropertyChanging("obs");
-                _obs = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _obs = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("obs");
                 OnObsChanged();
             }
@@ -132,7 +132,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property opcao
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String opcao
         {
@@ -144,7 +144,7 @@ namespace GarmeVio
             {
                 OnOpcaoChanging(value);
                 ReportPropertyChanging("opcao");
-                _opcao = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _opcao = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("opcao");
                 OnOpcaoChanged();
             }
@@ -156,7 +156,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property dt_prev
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> dt_prev
         {
@@ -168,7 +168,7 @@ namespace GarmeVio
             {
                 OnDt_prevChanging(value);
                 ReportPropertyChanging("dt_prev");
-                _dt_prev = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _dt_prev = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("dt_prev");
                 OnDt_prevChanged();
             }
@@ -180,7 +180,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property usuario
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String usuario
         {
@@ -192,7 +192,7 @@ namespace GarmeVio
             {
                 OnUsuarioChanging(value);
                 ReportPropertyChanging("usuario");
-                _usuario = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _usuario = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("usuario");
                 OnUsuarioChanged();
             }
@@ -204,7 +204,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property efetivou
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> efetivou
         {
@@ -216,7 +216,7 @@ namespace GarmeVio
             {
                 OnEfetivouChanging(value);
                 ReportPropertyChanging("efetivou");
-                _efetivou = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _efetivou = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("efetivou");
                 OnEfetivouChanged();
             }
@@ -228,7 +228,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property cobrar
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Boolean> cobrar
         {
@@ -240,7 +240,7 @@ namespace GarmeVio
             {
                 OnCobrarChanging(value);
                 ReportPropertyChanging("cobrar");
-                _cobrar = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _cobrar = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("cobrar");
                 OnCobrarChanged();
             }

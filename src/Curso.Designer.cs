@@ -9,8 +9,8 @@ namespace GarmeVio
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="fapModel", Name="Curso")]
-    public partial class Curso : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="fapModel", Name="Curso")]
+    public partial class Curso : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -33,7 +33,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property CodCurso
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 CodCurso
         {
@@ -47,7 +47,7 @@ namespace GarmeVio
                 {
                     OnCodCursoChanging(value);
                     ReportPropertyChanging("CodCurso");
-                    _CodCurso = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CodCurso = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CodCurso");
                     OnCodCursoChanged();
                 }
@@ -60,7 +60,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property Descricao
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Descricao
         {
@@ -72,7 +72,7 @@ namespace GarmeVio
             {
                 OnDescricaoChanging(value);
                 ReportPropertyChanging("Descricao");
-                _Descricao = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Descricao = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Descricao");
                 OnDescricaoChanged();
             }
@@ -84,7 +84,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property dt_cad
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime dt_cad
         {
@@ -96,7 +96,7 @@ namespace GarmeVio
             {
                 OnDt_cadChanging(value);
                 ReportPropertyChanging("dt_cad");
-                _dt_cad = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _dt_cad = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("dt_cad");
                 OnDt_cadChanged();
             }

@@ -9,8 +9,8 @@ namespace GarmeVio
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="fapModel", Name="Documento")]
-    public partial class Documento : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="fapModel", Name="Documento")]
+    public partial class Documento : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -31,7 +31,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property id
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 id
         {
@@ -45,7 +45,7 @@ namespace GarmeVio
                 {
                     OnidChanging(value);
                     ReportPropertyChanging("id");
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
                     OnidChanged();
                 }
@@ -58,7 +58,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property ingresso
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ingresso
         {
@@ -70,7 +70,7 @@ namespace GarmeVio
             {
                 OningressoChanging(value);
                 ReportPropertyChanging("ingresso");
-                _ingresso = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ingresso = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ingresso");
                 OningressoChanged();
             }
@@ -82,7 +82,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property descricao
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String descricao
         {
@@ -94,7 +94,7 @@ namespace GarmeVio
             {
                 OndescricaoChanging(value);
                 ReportPropertyChanging("descricao");
-                _descricao = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _descricao = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("descricao");
                 OndescricaoChanged();
             }

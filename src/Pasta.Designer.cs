@@ -11,8 +11,8 @@ namespace GarmeVio
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="fapModel", Name="Pasta")]
-    public partial class Pasta : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="fapModel", Name="Pasta")]
+    public partial class Pasta : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -33,7 +33,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property id
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 id
         {
@@ -47,7 +47,7 @@ namespace GarmeVio
                 {
                     OnidChanging(value);
                     ReportPropertyChanging("id");
-                    _id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("id");
                     OnidChanged();
                 }
@@ -60,7 +60,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property matricula
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String matricula
         {
@@ -72,7 +72,7 @@ namespace GarmeVio
             {
                 OnmatriculaChanging(value);
                 ReportPropertyChanging("matricula");
-                _matricula = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _matricula = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("matricula");
                 OnmatriculaChanged();
             }
@@ -84,7 +84,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property documento
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String documento
         {
@@ -96,7 +96,7 @@ namespace GarmeVio
             {
                 OndocumentoChanging(value);
                 ReportPropertyChanging("documento");
-                _documento = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _documento = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("documento");
                 OndocumentoChanged();
             }
@@ -108,7 +108,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property dt_inclusao
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> dt_inclusao
         {
@@ -120,7 +120,7 @@ namespace GarmeVio
             {
                 Ondt_inclusaoChanging(value);
                 ReportPropertyChanging("dt_inclusao");
-                _dt_inclusao = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _dt_inclusao = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("dt_inclusao");
                 Ondt_inclusaoChanged();
             }
@@ -132,7 +132,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property usuario_inc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String usuario_inc
         {
@@ -144,7 +144,7 @@ namespace GarmeVio
             {
                 Onusuario_incChanging(value);
                 ReportPropertyChanging("usuario_inc");
-                _usuario_inc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _usuario_inc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("usuario_inc");
                 Onusuario_incChanged();
             }
@@ -156,7 +156,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property dt_entrega
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> dt_entrega
         {
@@ -168,7 +168,7 @@ namespace GarmeVio
             {
                 Ondt_entregaChanging(value);
                 ReportPropertyChanging("dt_entrega");
-                _dt_entrega = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _dt_entrega = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("dt_entrega");
                 Ondt_entregaChanged();
             }
@@ -180,7 +180,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property usuario_ent
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String usuario_ent
         {
@@ -192,7 +192,7 @@ namespace GarmeVio
             {
                 Onusuario_entChanging(value);
                 ReportPropertyChanging("usuario_ent");
-                _usuario_ent = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _usuario_ent = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("usuario_ent");
                 Onusuario_entChanged();
             }

@@ -11,8 +11,8 @@ namespace GarmeVio
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="fapModel", Name="dev")]
-    public partial class dev : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="fapModel", Name="dev")]
+    public partial class dev : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         
@@ -33,7 +33,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property Id
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Id
         {
@@ -47,7 +47,7 @@ namespace GarmeVio
                 {
                     OnIdChanging(value);
                     ReportPropertyChanging("Id");
-                    _Id = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Id = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Id");
                     OnIdChanged();
                 }
@@ -60,7 +60,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property Nome
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Nome
         {
@@ -72,7 +72,7 @@ namespace GarmeVio
             {
                 OnNomeChanging(value);
                 ReportPropertyChanging("Nome");
-                _Nome = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Nome = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Nome");
                 OnNomeChanged();
             }
@@ -84,7 +84,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property Matrícula
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Matrícula
         {
@@ -96,7 +96,7 @@ namespace GarmeVio
             {
                 OnMatrículaChanging(value);
                 ReportPropertyChanging("Matrícula");
-                _Matrícula = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Matrícula = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Matrícula");
                 OnMatrículaChanged();
             }
@@ -108,7 +108,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property CPF
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CPF
         {
@@ -120,7 +120,7 @@ namespace GarmeVio
             {
                 OnCPFChanging(value);
                 ReportPropertyChanging("CPF");
-                _CPF = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CPF = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CPF");
                 OnCPFChanged();
             }
@@ -132,7 +132,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property Endereco
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Endereco
         {
@@ -144,7 +144,7 @@ namespace GarmeVio
             {
                 OnEnderecoChanging(value);
                 ReportPropertyChanging("Endereco");
-                _Endereco = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Endereco = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Endereco");
                 OnEnderecoChanged();
             }
@@ -156,7 +156,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property Bairro
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Bairro
         {
@@ -168,7 +168,7 @@ namespace GarmeVio
             {
                 OnBairroChanging(value);
                 ReportPropertyChanging("Bairro");
-                _Bairro = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Bairro = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Bairro");
                 OnBairroChanged();
             }
@@ -180,7 +180,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property Municipio
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Municipio
         {
@@ -192,7 +192,7 @@ namespace GarmeVio
             {
                 OnMunicipioChanging(value);
                 ReportPropertyChanging("Municipio");
-                _Municipio = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Municipio = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Municipio");
                 OnMunicipioChanged();
             }
@@ -204,7 +204,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property UF
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String UF
         {
@@ -216,7 +216,7 @@ namespace GarmeVio
             {
                 OnUFChanging(value);
                 ReportPropertyChanging("UF");
-                _UF = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UF = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("UF");
                 OnUFChanged();
             }
@@ -228,7 +228,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property CEP
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CEP
         {
@@ -240,7 +240,7 @@ namespace GarmeVio
             {
                 OnCEPChanging(value);
                 ReportPropertyChanging("CEP");
-                _CEP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CEP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CEP");
                 OnCEPChanged();
             }
@@ -252,7 +252,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property Telefone1
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Telefone1
         {
@@ -264,7 +264,7 @@ namespace GarmeVio
             {
                 OnTelefone1Changing(value);
                 ReportPropertyChanging("Telefone1");
-                _Telefone1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Telefone1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Telefone1");
                 OnTelefone1Changed();
             }
@@ -276,7 +276,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property Telefone2
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Telefone2
         {
@@ -288,7 +288,7 @@ namespace GarmeVio
             {
                 OnTelefone2Changing(value);
                 ReportPropertyChanging("Telefone2");
-                _Telefone2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Telefone2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Telefone2");
                 OnTelefone2Changed();
             }
@@ -300,7 +300,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property email
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String email
         {
@@ -312,7 +312,7 @@ namespace GarmeVio
             {
                 OnemailChanging(value);
                 ReportPropertyChanging("email");
-                _email = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _email = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("email");
                 OnemailChanged();
             }
@@ -324,7 +324,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property Datavenc
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> Datavenc
         {
@@ -336,7 +336,7 @@ namespace GarmeVio
             {
                 OnDatavencChanging(value);
                 ReportPropertyChanging("Datavenc");
-                _Datavenc = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Datavenc = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Datavenc");
                 OnDatavencChanged();
             }
@@ -348,7 +348,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property Identdebito
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Identdebito
         {
@@ -360,7 +360,7 @@ namespace GarmeVio
             {
                 OnIdentdebitoChanging(value);
                 ReportPropertyChanging("Identdebito");
-                _Identdebito = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Identdebito = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Identdebito");
                 OnIdentdebitoChanged();
             }
@@ -372,7 +372,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property Tipodebito
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Tipodebito
         {
@@ -384,7 +384,7 @@ namespace GarmeVio
             {
                 OnTipodebitoChanging(value);
                 ReportPropertyChanging("Tipodebito");
-                _Tipodebito = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Tipodebito = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Tipodebito");
                 OnTipodebitoChanged();
             }
@@ -396,7 +396,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property Status
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Status
         {
@@ -408,7 +408,7 @@ namespace GarmeVio
             {
                 OnStatusChanging(value);
                 ReportPropertyChanging("Status");
-                _Status = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Status = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Status");
                 OnStatusChanged();
             }
@@ -420,7 +420,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property Curso
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Curso
         {
@@ -432,7 +432,7 @@ namespace GarmeVio
             {
                 OnCursoChanging(value);
                 ReportPropertyChanging("Curso");
-                _Curso = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Curso = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Curso");
                 OnCursoChanged();
             }
@@ -444,7 +444,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property Turno
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Turno
         {
@@ -456,7 +456,7 @@ namespace GarmeVio
             {
                 OnTurnoChanging(value);
                 ReportPropertyChanging("Turno");
-                _Turno = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Turno = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Turno");
                 OnTurnoChanged();
             }
@@ -468,7 +468,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property BRL
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Double> BRL
         {
@@ -480,7 +480,7 @@ namespace GarmeVio
             {
                 OnBRLChanging(value);
                 ReportPropertyChanging("BRL");
-                _BRL = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _BRL = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("BRL");
                 OnBRLChanged();
             }
@@ -492,7 +492,7 @@ namespace GarmeVio
         /// <summary>
         /// No Metadoc provided for Property DT_CARGA
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> DT_CARGA
         {
@@ -504,7 +504,7 @@ namespace GarmeVio
             {
                 OnDT_CARGAChanging(value);
                 ReportPropertyChanging("DT_CARGA");
-                _DT_CARGA = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _DT_CARGA = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("DT_CARGA");
                 OnDT_CARGAChanged();
             }
