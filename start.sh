@@ -38,7 +38,7 @@ if ! mysqladmin -uroot ping --silent 2>/dev/null; then
     for i in $(seq 60); do mysqladmin -uroot ping --silent 2>/dev/null && break; sleep 1; done
 fi
 mysql -uroot <<'SQL'
-CREATE DATABASE IF NOT EXISTS fap CHARACTER SET utf8;
+CREATE DATABASE IF NOT EXISTS fap CHARACTER SET utf8mb4;
 CREATE USER IF NOT EXISTS 'fap'@'localhost' IDENTIFIED BY 'fap';
 CREATE USER IF NOT EXISTS 'fap'@'127.0.0.1' IDENTIFIED BY 'fap';
 GRANT ALL ON fap.* TO 'fap'@'localhost';

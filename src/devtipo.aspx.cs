@@ -47,7 +47,7 @@ namespace GarmeVio
                                   select c);
                     // The query runs when DataBind enumerates it, so binding has to stay inside
                     // the using block while the context is still open.
-                    Griddados.DataSource = tabela;
+                    Griddados.DataSource = tabela.ToList();
                     Griddados.DataBind();
                 }
                 else if (id == "2")
@@ -69,7 +69,7 @@ namespace GarmeVio
                                     !c.matricula.StartsWith("2013") &&
                                     c.turno !="VIRTUAL"
                                  orderby c.valor descending select c);
-                    Griddados.DataSource = tabela;
+                    Griddados.DataSource = tabela.ToList();
                     Griddados.DataBind();
                 }
                 else if (id == "3")
@@ -88,7 +88,7 @@ namespace GarmeVio
                                          c.matricula.StartsWith("2014") && c.turno!="VIRTUAL"
                                   orderby c.valor descending
                                   select c);
-                    Griddados.DataSource = tabela;
+                    Griddados.DataSource = tabela.ToList();
                     Griddados.DataBind();
                 } if (id == "4")
                 {
@@ -107,7 +107,7 @@ namespace GarmeVio
                                     
                                   orderby c.valor descending
                                   select c);
-                    Griddados.DataSource = tabela;
+                    Griddados.DataSource = tabela.ToList();
                     Griddados.DataBind();
                 }
             }

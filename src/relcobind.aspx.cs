@@ -32,7 +32,7 @@ namespace GarmeVio
                             where c.opcao == "Indevido"
                             orderby c.dt_contato descending
                             select new { c.matricula, c.obs, c.usuario, c.opcao, c.dt_contato };
-                griddados.DataSource = query;
+                griddados.DataSource = query.ToList();
                 griddados.DataBind();
             }
             else if (id == "2")
@@ -41,7 +41,7 @@ namespace GarmeVio
                             where c.opcao == "Não vai pagar"
                             orderby c.dt_contato descending
                             select new { c.matricula, c.obs, c.usuario, c.opcao, c.dt_contato };
-                griddados.DataSource = query;
+                griddados.DataSource = query.ToList();
                 griddados.DataBind();
             }
 

@@ -1,0 +1,1 @@
+<%@ WebService Language="C#" CodeBehind="wsaluno.cs" Class="GarmeVio.wsaluno" %>
