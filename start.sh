@@ -12,7 +12,11 @@ mkdir -p $RUN
 
 stop() {
     [ -f $RUN/nginx.pid ] && kill "$(cat $RUN/nginx.pid)" 2>/dev/null || true
-    [ -f $RUN/fastcgi.pid ] && kill -- -"$(cat $RUN/fastcgi.pid)" 2>/dev/null || true
+    if [ -f $RUN/fastcgi.pid ]; then
+        pid=$(cat $RUN/fastcgi.pid)
+        kill -- -$pid 2>/dev/null || true
+        for i in $(seq 30); do kill -0 $pid 2>/dev/null || break; sleep 1; done
+    fi
     rm -f $RUN/nginx.pid $RUN/fastcgi.pid
 }
 if [ "$1" = stop ]; then
@@ -81,6 +85,7 @@ CONF
 nginx -c $RUN/nginx.conf
 for i in $(seq 120); do
     curl -sf -o /dev/null -m 120 http://127.0.0.1:$PORT/Account/Login.aspx && break
+    [ $i = 120 ] && { echo "o site não respondeu; veja $RUN/fastcgi.log" >&2; exit 1; }
     sleep 1
 done
 echo "GarmeVio em http://127.0.0.1:$PORT/"

@@ -90,3 +90,24 @@ CREATE TABLE IF NOT EXISTS `Pasta` (
   `usuario_ent` varchar(60),
   PRIMARY KEY (`id`)
 );
+-- Documentos que cada forma de ingresso (lista ddlingresso de pzdoc.aspx) exige.
+INSERT IGNORE INTO `Documento` (`id`, `ingresso`, `descricao`) VALUES
+  (1, 'Vestibular', 'Documento de identidade (RG)'),
+  (2, 'Vestibular', 'CPF'),
+  (3, 'Vestibular', 'Certificado de conclusão do ensino médio'),
+  (4, 'Vestibular', 'Histórico escolar do ensino médio'),
+  (5, 'Vestibular', 'Comprovante de residência'),
+  (6, 'ENEM', 'Documento de identidade (RG)'),
+  (7, 'ENEM', 'CPF'),
+  (8, 'ENEM', 'Certificado de conclusão do ensino médio'),
+  (9, 'ENEM', 'Histórico escolar do ensino médio'),
+  (10, 'ENEM', 'Boletim de desempenho do ENEM'),
+  (11, 'Transferência', 'Documento de identidade (RG)'),
+  (12, 'Transferência', 'CPF'),
+  (13, 'Transferência', 'Declaração de transferência'),
+  (14, 'Transferência', 'Histórico escolar da graduação'),
+  (15, 'Transferência', 'Programas das disciplinas cursadas'),
+  (16, 'Portador de diploma', 'Documento de identidade (RG)'),
+  (17, 'Portador de diploma', 'CPF'),
+  (18, 'Portador de diploma', 'Diploma de graduação'),
+  (19, 'Portador de diploma', 'Histórico escolar da graduação');
