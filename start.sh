@@ -26,7 +26,7 @@ if [ "$1" = stop ]; then
 fi
 
 need=""
-for p in mono-complete mono-fastcgi-server4 nginx-light mariadb-server sqlite3; do
+for p in mono-complete mono-fastcgi-server4 nginx-light mariadb-server sqlite3 curl; do
     dpkg -s $p >/dev/null 2>&1 || need="$need $p"
 done
 if [ -n "$need" ]; then
@@ -34,6 +34,11 @@ if [ -n "$need" ]; then
     DEBIAN_FRONTEND=noninteractive apt-get install -y $need
 fi
 
+# Um MariaDB já no ar sem o old-mode (o pacote pode tê-lo iniciado) é reiniciado com ele.
+if mysqladmin -uroot ping --silent 2>/dev/null && ! mysql -uroot -N -e "SELECT @@old_mode" | grep -q NO_NULL_COLLATION_IDS; then
+    mysqladmin -uroot shutdown
+    for i in $(seq 30); do mysqladmin -uroot ping --silent 2>/dev/null || break; sleep 1; done
+fi
 if ! mysqladmin -uroot ping --silent 2>/dev/null; then
     mkdir -p /run/mysqld && chown mysql:mysql /run/mysqld
     setsid mariadbd --user=mysql --old-mode=NO_NULL_COLLATION_IDS --bind-address=127.0.0.1 --port=3306 \
