@@ -29,17 +29,13 @@ public class PastaTests
         return await b.Submit(page, "btnpasta", documentos.Select(d => Marca(page, d)).ToArray());
     }
 
-    static List<string> Pasta(string mat)
+    static List<string> Pasta(string mat) => Db.With("SELECT documento FROM Pasta WHERE matricula = @m ORDER BY documento", new[] { ("@m", (object)mat) }, c =>
     {
         var docs = new List<string>();
-        using var c = new MySqlConnector.MySqlConnection(Db.Connection);
-        c.Open();
-        using var cmd = new MySqlConnector.MySqlCommand("SELECT documento FROM Pasta WHERE matricula = @m ORDER BY documento", c);
-        cmd.Parameters.AddWithValue("@m", mat);
-        using var r = cmd.ExecuteReader();
+        using var r = c.ExecuteReader();
         while (r.Read()) docs.Add(r.GetString(0));
         return docs;
-    }
+    });
 
     [Fact]
     public async Task SearchingFindsAStudentByNameAndByEnrolmentStart()

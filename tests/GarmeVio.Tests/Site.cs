@@ -143,21 +143,16 @@ public static class Db
         lock (random) return string.Concat(Enumerable.Range(0, digits).Select(i => random.Next(i == 0 ? 1 : 0, 10)));
     }
 
-    public static int Run(string sql, params (string, object)[] args)
+    public static T With<T>(string sql, (string, object)[] args, Func<MySqlCommand, T> use)
     {
         using var c = new MySqlConnection(Connection);
         c.Open();
         using var cmd = new MySqlCommand(sql, c);
         foreach (var (n, v) in args) cmd.Parameters.AddWithValue(n, v);
-        return cmd.ExecuteNonQuery();
+        return use(cmd);
     }
 
-    public static object Scalar(string sql, params (string, object)[] args)
-    {
-        using var c = new MySqlConnection(Connection);
-        c.Open();
-        using var cmd = new MySqlCommand(sql, c);
-        foreach (var (n, v) in args) cmd.Parameters.AddWithValue(n, v);
-        return cmd.ExecuteScalar();
-    }
+    public static int Run(string sql, params (string, object)[] args) => With(sql, args, c => c.ExecuteNonQuery());
+
+    public static object Scalar(string sql, params (string, object)[] args) => With(sql, args, c => c.ExecuteScalar());
 }
