@@ -45,7 +45,7 @@ namespace GarmeVio
                                        select p).Any())
                                   orderby c.valor descending
                                   select c);
-                    // The query runs when DataBind enumerates it, so binding has to stay inside
+                    // The query runs when ToList enumerates it, so binding has to stay inside
                     // the using block while the context is still open.
                     Griddados.DataSource = tabela.ToList();
                     Griddados.DataBind();
