@@ -31,6 +31,18 @@ public class CobrancaTests
         return page.Rows("Griddados").Select(r => r[0]).ToList();
     }
 
+    // Every row of a paged grid, following its page links.
+    static async Task<List<string[]>> Todas(Browser b, Page page, string grid)
+    {
+        var rows = page.Rows(grid);
+        for (var n = 2; page.Html.Contains("Page$" + n); n++)
+        {
+            page = await b.PostBack(page, grid, "Page$" + n);
+            rows.AddRange(page.Rows(grid));
+        }
+        return rows;
+    }
+
     [Fact]
     public async Task EachCategoryKeepsAndDropsTheRightCharges()
     {
@@ -105,10 +117,11 @@ public class CobrancaTests
         var b = await Browser.SignedIn();
 
         var page = await b.Submit(await b.Get("relcobind.aspx"), "btnbuscar", ("ddltidpo", "1"));
-        Assert.Contains(page.Rows("griddados"), r => r[0] == a && r[3] == "Indevido");
+        Assert.Contains(await Todas(b, page, "griddados"), r => r[0] == a && r[3] == "Indevido");
         page = await b.Submit(page, "btnbuscar", ("ddltidpo", "2"));
-        Assert.Contains(page.Rows("griddados"), r => r[0] == c && r[3] == "Não vai pagar");
-        Assert.DoesNotContain(page.Rows("griddados"), r => r[0] == a);
+        var recusas = await Todas(b, page, "griddados");
+        Assert.Contains(recusas, r => r[0] == c && r[3] == "Não vai pagar");
+        Assert.DoesNotContain(recusas, r => r[0] == a);
 
         page = await b.PostBack(await b.Get("resumotipoday.aspx"), "txtdt", "", ("txtdt", dia.ToString("dd/MM/yyyy")));
         Assert.Equal(new[] { "Indevido 1", "Não vai pagar 1", "Vai pagar 1" }, page.Rows("GridView1").Skip(1).Select(r => string.Join(" ", r)));
