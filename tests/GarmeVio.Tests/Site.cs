@@ -9,7 +9,6 @@ public class Page
 {
     public Uri Url;
     public string Html;
-    public HttpStatusCode Status;
 
     public string Text => WebUtility.HtmlDecode(Regex.Replace(Html, "<[^>]+>", " "));
 
@@ -84,8 +83,7 @@ public class Browser
     static async Task<Page> Read(HttpResponseMessage r) => new Page
     {
         Url = r.RequestMessage.RequestUri,
-        Html = await r.Content.ReadAsStringAsync(),
-        Status = r.StatusCode
+        Html = await r.Content.ReadAsStringAsync()
     };
 
     public async Task<Page> Get(string path) => await Read(await http.GetAsync(path));
