@@ -14,7 +14,7 @@ namespace GarmeVio
             // Visitors who are not signed in are sent to the login page.
             if (!User.Identity.IsAuthenticated)
             {
-                Response.RedirectPermanent("~/Account/Login.aspx");
+                Response.Redirect("~/Account/Login.aspx");
             }
         }
         /// <summary>

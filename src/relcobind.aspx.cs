@@ -14,7 +14,7 @@ namespace GarmeVio
         {
             if (!User.Identity.IsAuthenticated)
             {
-                Response.RedirectPermanent("~/Account/Login.aspx");
+                Response.Redirect("~/Account/Login.aspx");
             }
 
 
