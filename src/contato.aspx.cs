@@ -17,10 +17,10 @@ namespace GarmeVio
             if (!User.Identity.IsAuthenticated)
             {
 
-                Response.RedirectPermanent("~/Account/Login.aspx");
+                Response.Redirect("~/Account/Login.aspx");
             }
             string id = Request.Params[0];
-            lblmat.Text = id;
+            lblmat.Text = Server.HtmlEncode(id);
             gridhist(id);
         }
 
@@ -28,7 +28,7 @@ namespace GarmeVio
 
         protected void btn_salvar_Click(object sender, EventArgs e)
         {
-            if (String.IsNullOrEmpty(txtprevisao.Text))
+            if (String.IsNullOrEmpty(txtprevisao.Text) || !DateTime.TryParse(txtprevisao.Text, out _))
             {
                 lblmsg.Text = "Informe uma data prevista!!!";
             }
@@ -41,7 +41,7 @@ namespace GarmeVio
                 else
                 {
                     Contato_aluno con = new Contato_aluno();
-                    con.matricula = lblmat.Text;
+                    con.matricula = Server.HtmlDecode(lblmat.Text);
                     con.opcao = ddlopcao.SelectedValue;
                     con.obs = txt_obs.Text;
                     con.dt_prev =  Convert.ToDateTime(txtprevisao.Text);
