@@ -12,7 +12,10 @@ namespace GarmeVio
     {
         protected void Page_Load(object sender, EventArgs e)
         {
-
+            if (!User.Identity.IsAuthenticated)
+            {
+                Response.Redirect("~/Account/Login.aspx");
+            }
         }
     }
 }
