@@ -24,13 +24,14 @@ namespace GarmeVio
         public string[] RetornaAluno(string prefixText, int count)
         {
 
-            fapEntities ctx = new fapEntities();
-
+            using (fapEntities ctx = new fapEntities())
+            {
               var lst = (from c in ctx.devedores
                                where c.Matrícula.StartsWith(prefixText)
                                select c.Matrícula).Distinct().Take(count).ToArray(); ;
 
              return lst;
+            }
         }
 
 
