@@ -1,3 +1,5 @@
+using System.Net;
+
 namespace GarmeVio.Tests;
 
 public class AccountTests
@@ -48,6 +50,18 @@ public class AccountTests
         Assert.EndsWith("/Account/Login.aspx", page.Url.AbsolutePath);
         page = await new Browser().Get("Account/ChangePassword.aspx");
         Assert.EndsWith("/Account/Login.aspx", page.Url.AbsolutePath);
+
+        // A temporary redirect, which the browser does not keep for after the sign-in; the folder query and
+        // the lists of debtors and of the day's charges are no longer open to anyone.
+        var http = new HttpClient(new HttpClientHandler { AllowAutoRedirect = false }) { BaseAddress = new Uri(Browser.Root) };
+        foreach (var p in new[] { "Default.aspx", "devtipo.aspx", "contato.aspx", "pesq.aspx", "consulta.aspx", "devedores.aspx", "listcomp.aspx",
+            "relgeral.aspx", "relcobind.aspx", "pdd.aspx", "resumotipoday.aspx", "resumomonttipo.aspx", "sitmonth.aspx", "WebForm2.aspx",
+            "pzaluno.aspx", "pzdoc.aspx", "pzconsulta.aspx" })
+        {
+            var r = await http.GetAsync(p);
+            Assert.True(r.StatusCode == HttpStatusCode.Found, p + ": " + r.StatusCode);
+            Assert.EndsWith("/Account/Login.aspx", r.Headers.Location.ToString());
+        }
     }
 
     [Fact]

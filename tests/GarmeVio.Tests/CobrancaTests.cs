@@ -74,6 +74,8 @@ public class CobrancaTests
 
         page = await b.Submit(page, "btn_salvar", ("ddlopcao", "Indevido"), ("txtprevisao", ""));
         Assert.Equal("Informe uma data prevista!!!", page.Of("lblmsg"));
+        page = await b.Submit(page, "btn_salvar", ("ddlopcao", "Indevido"), ("txtprevisao", "amanhã"));
+        Assert.Equal("Informe uma data prevista!!!", page.Of("lblmsg"));
         page = await b.Submit(page, "btn_salvar", ("ddlopcao", "Indevido"), ("txtprevisao", DateTime.Today.ToString("dd/MM/yyyy")));
         Assert.Equal("Informe uma data futura!!!", page.Of("lblmsg"));
         Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM Contato_aluno WHERE matricula = @m", ("@m", mat)));
@@ -84,6 +86,8 @@ public class CobrancaTests
         Assert.Equal(previsao, Db.Scalar("SELECT dt_prev FROM Contato_aluno WHERE matricula = @m AND opcao = 'Indevido' AND obs = 'cobrança indevida' AND usuario = @u", ("@m", mat), ("@u", b.User)));
         Assert.DoesNotContain(mat, await Categoria(b, "1"));
         Assert.Contains("cobrança indevida", (await b.Get("contato.aspx?mat=" + mat)).Rows("GridHist").Last());
+        // The enrolment from the address is shown as text, not as markup.
+        Assert.Contains(">1&lt;2</span>", (await b.Get("contato.aspx?mat=1%3C2")).Html);
     }
 
     [Fact]
