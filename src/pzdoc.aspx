@@ -1,4 +1,4 @@
-<%@ Page Title="Documentos do aluno" Language="C#" MasterPageFile="~/Site2.Master" AutoEventWireup="true" CodeBehind="pzaluno.aspx.cs" Inherits="GarmeVio.pzdoc" %>
+<%@ Page Title="Documentos do aluno" Language="C#" MasterPageFile="~/Site2.Master" AutoEventWireup="true" CodeBehind="pzdoc.aspx.cs" Inherits="GarmeVio.pzdoc" %>
 <asp:Content ID="BodyContent" runat="server" ContentPlaceHolderID="MainContent">
     <asp:ScriptManager ID="ScriptManager1" runat="server" />
     <h2>Documentos do aluno</h2>
