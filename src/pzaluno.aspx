@@ -1,4 +1,4 @@
-<%@ Page Title="Pasta do aluno" Language="C#" MasterPageFile="~/Site2.Master" AutoEventWireup="true" CodeBehind="pzaluno.2.aspx.cs" Inherits="GarmeVio.pzaluno" %>
+<%@ Page Title="Pasta do aluno" Language="C#" MasterPageFile="~/Site2.Master" AutoEventWireup="true" CodeBehind="pzaluno.aspx.cs" Inherits="GarmeVio.pzaluno" %>
 <asp:Content ID="BodyContent" runat="server" ContentPlaceHolderID="MainContent">
     <asp:ScriptManager ID="ScriptManager1" runat="server" />
     <h2>Pasta do aluno</h2>
