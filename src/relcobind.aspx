@@ -2,7 +2,7 @@
 <asp:Content ID="BodyContent" runat="server" ContentPlaceHolderID="MainContent">
     <h2>Contatos indevidos e recusas</h2>
     <p>Tipo:
-        <asp:DropDownList ID="ddltidpo" runat="server">
+        <asp:DropDownList ID="ddltipo" runat="server">
             <asp:ListItem Value="1" Text="Indevido" />
             <asp:ListItem Value="2" Text="Não vai pagar" />
         </asp:DropDownList>

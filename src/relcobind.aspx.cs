@@ -25,7 +25,7 @@ namespace GarmeVio
         private void GridDados(String id)
         {
 
-            id = ddltidpo.SelectedValue;
+            id = ddltipo.SelectedValue;
             if (id == "1")
             {
                 var query = from c in dbx.Contato_aluno
@@ -51,13 +51,13 @@ namespace GarmeVio
         protected void griddados_PageIndexChanging(object sender, GridViewPageEventArgs e)
         {
             griddados.PageIndex = e.NewPageIndex;
-            this.GridDados(ddltidpo.SelectedValue);
+            this.GridDados(ddltipo.SelectedValue);
 
 
         }
         protected void Button1_Click(object sender, EventArgs e)
         {
-            this.GridDados(ddltidpo.SelectedValue);
+            this.GridDados(ddltipo.SelectedValue);
 
         }
     }

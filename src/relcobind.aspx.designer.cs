@@ -3,7 +3,7 @@ namespace GarmeVio {
     
     public partial class relcobind {
         
-        protected global::System.Web.UI.WebControls.DropDownList ddltidpo;
+        protected global::System.Web.UI.WebControls.DropDownList ddltipo;
         
         protected global::System.Web.UI.WebControls.Button btnbuscar;
         

@@ -120,9 +120,9 @@ public class CobrancaTests
         Devedor(c, "EM ABERTO", dia, 10.5);
         var b = await Browser.SignedIn();
 
-        var page = await b.Submit(await b.Get("relcobind.aspx"), "btnbuscar", ("ddltidpo", "1"));
+        var page = await b.Submit(await b.Get("relcobind.aspx"), "btnbuscar", ("ddltipo", "1"));
         Assert.Contains(await Todas(b, page, "griddados"), r => r[0] == a && r[3] == "Indevido");
-        page = await b.Submit(page, "btnbuscar", ("ddltidpo", "2"));
+        page = await b.Submit(page, "btnbuscar", ("ddltipo", "2"));
         var recusas = await Todas(b, page, "griddados");
         Assert.Contains(recusas, r => r[0] == c && r[3] == "Não vai pagar");
         Assert.DoesNotContain(recusas, r => r[0] == a);
