@@ -22,7 +22,7 @@ namespace GarmeVio
             {
                 Response.Redirect("~/Account/Login.aspx");
             }
-            Dllcursos();
+            CarregarCursos();
             btnpasta.Visible = false;
             string id = Request.Params[0];
             alunos v = (from c in ctx.alunos where (c.matricula == id) select c).First();
@@ -35,7 +35,7 @@ namespace GarmeVio
             CheckSit.Checked = (bool)v.ATIVO;
         }
 
-        private void Dllcursos()
+        private void CarregarCursos()
         {
             var curso = from c in ctx.alunos
                         select new { c.curso };
