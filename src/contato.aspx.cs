@@ -57,7 +57,7 @@ namespace GarmeVio
                     }
                     catch (Exception ex)
                     {
-                        lblmsg.Text = ex.Message.ToString();
+                        lblmsg.Text = ex.Message;
                     }
                 }
             }

@@ -37,7 +37,7 @@ namespace GarmeVio
                                   where
                                     (!(from p in ctx.Contato_aluno
                                        where p.matricula == c.matricula &&
-                                        p.efetivou == (bool?)true
+                                        p.efetivou == true
                                        select p).Any() &&
                                      !(from p in ctx.Contato_aluno
                                        where p.matricula == c.matricula &&
@@ -60,7 +60,7 @@ namespace GarmeVio
                                   where
                                   (!(from p in ctx.Contato_aluno
                                      where p.matricula == c.matricula && 
-                                       p.efetivou == (bool?)true 
+                                       p.efetivou == true 
                                      select p).Any() && 
                                   !(from p in ctx.Contato_aluno
                                     where p.matricula == c.matricula && 
@@ -80,7 +80,7 @@ namespace GarmeVio
                                   where
                                     (!(from p in ctx.Contato_aluno
                                        where p.matricula == c.matricula && 
-                                         p.efetivou == (bool?)true
+                                         p.efetivou == true
                                        select p).Any() && !(from p in ctx.Contato_aluno
                                           where p.matricula == c.matricula && 
                                             p.opcao == "Indevido"
@@ -98,7 +98,7 @@ namespace GarmeVio
                                   where
                                     (!(from p in ctx.Contato_aluno
                                        where p.matricula == c.matricula &&
-                                         p.efetivou == (bool?)true
+                                         p.efetivou == true
                                        select p).Any() && !(from p in ctx.Contato_aluno
                                                             where p.matricula == c.matricula &&
                                                               p.opcao == "Indevido"
@@ -117,8 +117,7 @@ namespace GarmeVio
         {
             // The new page index has to be set before rebinding, because the grid renders the page
             // it holds when bound. Each page change runs the query again.
-            Griddados.PageIndex =
-                e.NewPageIndex;
+            Griddados.PageIndex = e.NewPageIndex;
             GridUp(rblista.SelectedValue);
         }
 

@@ -81,7 +81,7 @@ namespace GarmeVio
                     bd.EMAIL = txtemail.Text.Trim().ToLower();
                     bd.DT_CAD = DateTime.Now;
                     bd.USUARIO = User.Identity.Name.ToUpper();
-                    bd.ATIVO = Ckativo.Checked ? true : false;
+                    bd.ATIVO = Ckativo.Checked;
 
                     ctx.AddToalunos(bd);
                     ctx.SaveChanges();

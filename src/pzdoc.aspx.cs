@@ -80,12 +80,10 @@ namespace GarmeVio
         protected void ddlingresso_SelectedIndexChanged(object sender, EventArgs e)
         {
             btnpasta.Visible = true;
-            {
-                ccbdocs.DataSource = ctx.Documento.Where(c => c.ingresso == (ddlingresso.SelectedValue)).OrderBy(c => c.descricao);
-                ccbdocs.DataTextField = "descricao";
-                ccbdocs.DataValueField = "descricao";
-                ccbdocs.DataBind();
-            }
+            ccbdocs.DataSource = ctx.Documento.Where(c => c.ingresso == ddlingresso.SelectedValue).OrderBy(c => c.descricao);
+            ccbdocs.DataTextField = "descricao";
+            ccbdocs.DataValueField = "descricao";
+            ccbdocs.DataBind();
         }
     }
 }
