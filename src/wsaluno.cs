@@ -26,11 +26,9 @@ namespace GarmeVio
 
             using (fapEntities ctx = new fapEntities())
             {
-              var lst = (from c in ctx.devedores
+              return (from c in ctx.devedores
                                where c.Matrícula.StartsWith(prefixText)
-                               select c.Matrícula).Distinct().Take(count).ToArray(); ;
-
-             return lst;
+                               select c.Matrícula).Distinct().Take(count).ToArray();
             }
         }
 
